@@ -1,0 +1,8 @@
+namespace crashlessPhotosApp
+{
+    static class Program
+    {
+        [System.STAThread]
+        static void Main() => System.Windows.Forms.Application.Run(new Form1());
+    }
+}
