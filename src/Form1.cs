@@ -13,7 +13,7 @@ namespace crashlessPhotosApp
         public Form1()
         {
             Load += Form1_Load;
-            // Placeholder until a command-line file is found; TryLoad reads this field.
+            // Placeholder until a command-line file is found.
             fpath = "nothing";
             InitializeComponent();
         }
@@ -85,14 +85,12 @@ namespace crashlessPhotosApp
 
         public void TryLoad(string filename)
         {
-            // Checks and loads the field fpath, not the filename parameter, so a caller must set
-            // fpath first or the wrong file is used.
-            if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(verifyFile(fpath), true, false)))
+            if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(verifyFile(filename), true, false)))
             {
                 try
                 {
-                    PictureBox1.Load(fpath.ToString());
-                    this.Text = "Crashless Photos App " + fpath.ToString();
+                    PictureBox1.Load(filename.ToString());
+                    this.Text = "Crashless Photos App " + filename.ToString();
                     // Each successful load resets the view to centered, overriding the designer's
                     // stretch default and any earlier menu choice.
                     PictureBox1.SizeMode = PictureBoxSizeMode.CenterImage;
