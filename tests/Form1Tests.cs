@@ -48,7 +48,7 @@ namespace crashlessPhotosApp.Tests
         // The id of a window whose name matches the pattern, or "" after 30 seconds.
         private static string Window(string pattern) => Run("timeout", "30 xdotool search --sync --name \"" + pattern + "\"");
 
-        // Copies the open message box's text with Ctrl+C, closes it and returns that text.
+        // Copies the open message box's text with Ctrl+C, closes it and returns its window id, a line break and that text.
         private static string MessageBox(string previous = null)
         {
             string id;
