@@ -56,23 +56,23 @@ namespace crashlessPhotosApp
         {
             this.BringToFront();
             this.Text = "Club Penguin Type Beat";
-            string[] filename = Environment.GetCommandLineArgs();
+            string[] args = Environment.GetCommandLineArgs();
 
             try
             {
                 // Argument 0 is normally the executable itself, so a lone argument means no file
                 // was passed and the title keeps its text.
-                if (filename.Length > 1)
+                if (args.Length > 1)
                 {
-                    var loopTo = filename.Length - 1;
+                    var loopTo = args.Length - 1;
                     for (int i = 0; i <= loopTo; i++)
                     {
                         // Skips arguments naming this executable, by full path or by file name.
                         // Every other argument is loaded in turn, so with several files the last
                         // one that loads stays shown.
-                        if (!filename[i].ToString().Contains(Application.ExecutablePath) & !filename[i].ToString().Contains("crashlessPhotosApp.exe"))
+                        if (!args[i].ToString().Contains(Application.ExecutablePath) & !args[i].ToString().Contains("crashlessPhotosApp.exe"))
                         {
-                            fpath = filename[i].ToString();
+                            fpath = args[i].ToString();
                             this.TryLoad(fpath);
                         }
                     }
