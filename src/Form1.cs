@@ -45,7 +45,7 @@ namespace crashlessPhotosApp
             }
             catch (Exception ex)
             {
-                Microsoft.VisualBasic.Interaction.MsgBox("ah shit, this can't be good: " + ex.Message.ToString(), MsgBoxStyle.Critical, "balls");
+                Microsoft.VisualBasic.Interaction.MsgBox("ah shit, this can't be good: " + ex.Message, MsgBoxStyle.Critical, "balls");
                 verifyFileRet = false;
             }
 
@@ -64,15 +64,14 @@ namespace crashlessPhotosApp
                 // was passed and the title keeps its text.
                 if (args.Length > 1)
                 {
-                    var loopTo = args.Length - 1;
-                    for (int i = 0; i <= loopTo; i++)
+                    for (int i = 0; i < args.Length; i++)
                     {
                         // Skips arguments naming this executable, by full path or by file name.
                         // Every other argument is loaded in turn, so with several files the last
                         // one that loads stays shown.
-                        if (!args[i].ToString().Contains(Application.ExecutablePath) & !args[i].ToString().Contains("crashlessPhotosApp.exe"))
+                        if (!args[i].Contains(Application.ExecutablePath) && !args[i].Contains("crashlessPhotosApp.exe"))
                         {
-                            fpath = args[i].ToString();
+                            fpath = args[i];
                             this.TryLoad(fpath);
                         }
                     }
@@ -89,15 +88,15 @@ namespace crashlessPhotosApp
             {
                 try
                 {
-                    PictureBox1.Load(filename.ToString());
-                    this.Text = "Crashless Photos App " + filename.ToString();
+                    PictureBox1.Load(filename);
+                    this.Text = "Crashless Photos App " + filename;
                     // Each successful load resets the view to centered, overriding the designer's
                     // stretch default and any earlier menu choice.
                     PictureBox1.SizeMode = PictureBoxSizeMode.CenterImage;
                 }
                 catch (Exception ex)
                 {
-                    Microsoft.VisualBasic.Interaction.MsgBox("Can't access that file!" + ex.Message.ToString(), MsgBoxStyle.Critical, "ah shit, here we go again");
+                    Microsoft.VisualBasic.Interaction.MsgBox("Can't access that file!" + ex.Message, MsgBoxStyle.Critical, "ah shit, here we go again");
                 }
             }
             else
