@@ -38,7 +38,7 @@ namespace crashlessPhotosApp
                     verifyFileRet = false;
                 }
             }
-            catch (UnauthorizedAccessException ex)
+            catch (UnauthorizedAccessException)
             {
                 Microsoft.VisualBasic.Interaction.MsgBox("No access to this folder/file!", MsgBoxStyle.Critical, "balls");
                 verifyFileRet = false;
@@ -77,7 +77,7 @@ namespace crashlessPhotosApp
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -114,7 +114,7 @@ namespace crashlessPhotosApp
                 // throws.
                 ProjectData.EndApp();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Application.Exit();
             }
