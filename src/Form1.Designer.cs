@@ -157,18 +157,18 @@ namespace crashlessPhotosApp
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_default = new EventHandler(ExitToolStripMenuItem_Click);
-                var wtargetValue = _ExitToolStripMenuItem;
-                if (wtargetValue != null)
+                EventHandler clickHandler = new EventHandler(ExitToolStripMenuItem_Click);
+                var menuItem = _ExitToolStripMenuItem;
+                if (menuItem != null)
                 {
-                    wtargetValue.Click -= value_default;
+                    menuItem.Click -= clickHandler;
                 }
 
                 _ExitToolStripMenuItem = value;
-                wtargetValue = _ExitToolStripMenuItem;
-                if (wtargetValue != null)
+                menuItem = _ExitToolStripMenuItem;
+                if (menuItem != null)
                 {
-                    wtargetValue.Click += value_default;
+                    menuItem.Click += clickHandler;
                 }
             }
         }
@@ -185,18 +185,18 @@ namespace crashlessPhotosApp
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_default = new EventHandler(NormalToolStripMenuItem_Click);
-                var wtargetValue = _NormalToolStripMenuItem;
-                if (wtargetValue != null)
+                EventHandler clickHandler = new EventHandler(NormalToolStripMenuItem_Click);
+                var menuItem = _NormalToolStripMenuItem;
+                if (menuItem != null)
                 {
-                    wtargetValue.Click -= value_default;
+                    menuItem.Click -= clickHandler;
                 }
 
                 _NormalToolStripMenuItem = value;
-                wtargetValue = _NormalToolStripMenuItem;
-                if (wtargetValue != null)
+                menuItem = _NormalToolStripMenuItem;
+                if (menuItem != null)
                 {
-                    wtargetValue.Click += value_default;
+                    menuItem.Click += clickHandler;
                 }
             }
         }
@@ -211,18 +211,18 @@ namespace crashlessPhotosApp
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_default = new EventHandler(StretchToolStripMenuItem_Click);
-                var wtargetValue = _StretchToolStripMenuItem;
-                if (wtargetValue != null)
+                EventHandler clickHandler = new EventHandler(StretchToolStripMenuItem_Click);
+                var menuItem = _StretchToolStripMenuItem;
+                if (menuItem != null)
                 {
-                    wtargetValue.Click -= value_default;
+                    menuItem.Click -= clickHandler;
                 }
 
                 _StretchToolStripMenuItem = value;
-                wtargetValue = _StretchToolStripMenuItem;
-                if (wtargetValue != null)
+                menuItem = _StretchToolStripMenuItem;
+                if (menuItem != null)
                 {
-                    wtargetValue.Click += value_default;
+                    menuItem.Click += clickHandler;
                 }
             }
         }
@@ -237,18 +237,18 @@ namespace crashlessPhotosApp
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_default = new EventHandler(CenterToolStripMenuItem_Click);
-                var wtargetValue = _CenterToolStripMenuItem;
-                if (wtargetValue != null)
+                EventHandler clickHandler = new EventHandler(CenterToolStripMenuItem_Click);
+                var menuItem = _CenterToolStripMenuItem;
+                if (menuItem != null)
                 {
-                    wtargetValue.Click -= value_default;
+                    menuItem.Click -= clickHandler;
                 }
 
                 _CenterToolStripMenuItem = value;
-                wtargetValue = _CenterToolStripMenuItem;
-                if (wtargetValue != null)
+                menuItem = _CenterToolStripMenuItem;
+                if (menuItem != null)
                 {
-                    wtargetValue.Click += value_default;
+                    menuItem.Click += clickHandler;
                 }
             }
         }
@@ -263,18 +263,18 @@ namespace crashlessPhotosApp
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_default = new EventHandler(ZoomToolStripMenuItem_Click);
-                var wtargetValue = _ZoomToolStripMenuItem;
-                if (wtargetValue != null)
+                EventHandler clickHandler = new EventHandler(ZoomToolStripMenuItem_Click);
+                var menuItem = _ZoomToolStripMenuItem;
+                if (menuItem != null)
                 {
-                    wtargetValue.Click -= value_default;
+                    menuItem.Click -= clickHandler;
                 }
 
                 _ZoomToolStripMenuItem = value;
-                wtargetValue = _ZoomToolStripMenuItem;
-                if (wtargetValue != null)
+                menuItem = _ZoomToolStripMenuItem;
+                if (menuItem != null)
                 {
-                    wtargetValue.Click += value_default;
+                    menuItem.Click += clickHandler;
                 }
             }
         }
