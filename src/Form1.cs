@@ -1,7 +1,6 @@
 using System;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
-using System.Linq;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 
